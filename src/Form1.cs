@@ -11,7 +11,7 @@ namespace UpdateScriptHub
         /// This is fixed once, from the working directory at construction.
         /// </summary>
         private string ScriptHubPath = System.Environment.CurrentDirectory + "\\ScriptHub.txt";
-        private OpenFileDialog p = new OpenFileDialog();
+        private OpenFileDialog p = new OpenFileDialog() { RestoreDirectory = true };
         public Form1()
         {
             InitializeComponent();
@@ -21,7 +21,7 @@ namespace UpdateScriptHub
         {
             // The text starts with "\t}," so it recloses the entry it overwrites before opening
             // the new one.
-            string venson = "\t}," + Environment.NewLine + "\t['" + IDTextBox.Text + "'] = {" + Environment.NewLine + "\t\tName = '" + ChangeNameLabel.Text + "'," + Environment.NewLine + "\t\tScript = loadstring(game:HttpGet('" + EstimateGit(ChangeNameLabel.Text) + "'))" + Environment.NewLine + "\t}";
+            string venson = "\t}," + Environment.NewLine + "\t['" + IDTextBox.Text.Replace("'", "\\'") + "'] = {" + Environment.NewLine + "\t\tName = '" + ChangeNameLabel.Text.Replace("'", "\\'") + "'," + Environment.NewLine + "\t\tScript = loadstring(game:HttpGet('" + EstimateGit(ChangeNameLabel.Text) + "'))" + Environment.NewLine + "\t}";
             return venson;
         }
 
@@ -58,10 +58,10 @@ namespace UpdateScriptHub
         {
             string lastline = "";
             int line = 0;
-            if (ScriptHubPath == null) { }
+            if (ScriptHubPath == null || PathName == null) { }
             else
             {
-                if (PathName != System.Environment.CurrentDirectory + "\\Scripts")
+                if (PathName != System.Environment.CurrentDirectory + "\\Scripts\\" + ChangeNameLabel.Text + ".txt")
                 {
                     File.Move(PathName, System.Environment.CurrentDirectory + "\\Scripts\\" + ChangeNameLabel.Text + ".txt");
                     textBox1.Text = System.Environment.CurrentDirectory + "\\Scripts\\" + ChangeNameLabel.Text + ".txt";
@@ -95,8 +95,8 @@ namespace UpdateScriptHub
 
         private string EstimateGit(string name)
         {
-            // Spaces become %20, so "My Script" gives ".../Scripts/My%20Script.txt".
-            return "https://raw.githubusercontent.com/ExampleOwner/Scripts/main/Scripts/" + name.Replace(" ", "%20") + ".txt";
+            // Spaces become %20 and apostrophes %27, so "My Script" gives ".../Scripts/My%20Script.txt".
+            return "https://raw.githubusercontent.com/ExampleOwner/Scripts/main/Scripts/" + name.Replace(" ", "%20").Replace("'", "%27") + ".txt";
 
         }
         private void Form1_Load(object sender, EventArgs e)

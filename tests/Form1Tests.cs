@@ -103,9 +103,15 @@ namespace UpdateScriptHub.Tests
         }
 
         [Fact]
-        public void AddOnAHubWithNoClosedEntryLeavesItUnchanged()
+        public void AddWithNoScriptChosenOrNoClosedEntryLeavesTheHubUnchanged()
         {
-            string hub = MakeHub("return {", "}");
+            string hub = MakeHub("return {", "\t['a'] = {", "\t}", "}");
+            using (var form = Start())
+            {
+                ((Button)form.Controls["AddButton"]).PerformClick();
+                Assert.Equal(new[] { "return {", "\t['a'] = {", "\t}", "}" }, File.ReadAllLines(Path.Combine(hub, "ScriptHub.txt")));
+            }
+            hub = MakeHub("return {", "}");
             using (var form = Start())
             {
                 Open(form, ScriptOutside("Fly"));
