@@ -11,7 +11,7 @@ namespace UpdateScriptHub
         /// This is fixed once, from the working directory at construction.
         /// </summary>
         private string ScriptHubPath = System.Environment.CurrentDirectory + "\\ScriptHub.txt";
-        private OpenFileDialog p = new OpenFileDialog() { RestoreDirectory = true };
+        private OpenFileDialog ScriptFileDialog = new OpenFileDialog() { RestoreDirectory = true };
         public Form1()
         {
             InitializeComponent();
@@ -107,18 +107,18 @@ namespace UpdateScriptHub
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
             // The name comes from the dialog's chosen file, not from the typed text.
-            EnableText(ChangeNameLabel, Path.GetFileNameWithoutExtension(p.FileName));
+            EnableText(ChangeNameLabel, Path.GetFileNameWithoutExtension(ScriptFileDialog.FileName));
             EnableText(ChangeGitLinkLabel, EstimateGit(ChangeNameLabel.Text));
             UpdatePreview();
         }
 
         private void PathButton_Click_1(object sender, EventArgs e)
         {
-            DialogResult result = p.ShowDialog();
+            DialogResult result = ScriptFileDialog.ShowDialog();
             if (result == DialogResult.OK)
             {
-                textBox1.Text = p.FileName;
-                PathName = p.FileName;
+                textBox1.Text = ScriptFileDialog.FileName;
+                PathName = ScriptFileDialog.FileName;
             }
         }
     }

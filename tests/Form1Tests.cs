@@ -30,7 +30,7 @@ namespace UpdateScriptHub.Tests
         // What the Open dialog's OK leaves behind, then the Script File box it fills.
         static void Open(Form1 form, string file)
         {
-            var dialog = (OpenFileDialog)typeof(Form1).GetField("p", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            var dialog = (OpenFileDialog)typeof(Form1).GetField("ScriptFileDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             dialog.FileName = file;
             typeof(Form1).GetField("PathName", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, file);
             form.Controls["textBox1"].Text = file;
