@@ -21,8 +21,7 @@ namespace UpdateScriptHub
         {
             // The text starts with "\t}," so it recloses the entry it overwrites before opening
             // the new one.
-            string venson = "\t}," + Environment.NewLine + "\t['" + IDTextBox.Text.Replace("'", "\\'") + "'] = {" + Environment.NewLine + "\t\tName = '" + ChangeNameLabel.Text.Replace("'", "\\'") + "'," + Environment.NewLine + "\t\tScript = loadstring(game:HttpGet('" + EstimateGit(ChangeNameLabel.Text) + "'))" + Environment.NewLine + "\t}";
-            return venson;
+            return "\t}," + Environment.NewLine + "\t['" + IDTextBox.Text.Replace("'", "\\'") + "'] = {" + Environment.NewLine + "\t\tName = '" + ChangeNameLabel.Text.Replace("'", "\\'") + "'," + Environment.NewLine + "\t\tScript = loadstring(game:HttpGet('" + EstimateGit(ChangeNameLabel.Text) + "'))" + Environment.NewLine + "\t}";
         }
 
         private void UpdatePreview()
